@@ -32,4 +32,9 @@ namespace PlatformAbstractionLayer.Steam
 			PAL.PlayFabLoginWithSteam(platformToken, createAccount);
 		}
 	}
+
+	public static class SteamTicketManager
+	{
+		public static Task<string> GetTicket() => Task.FromResult(Convert.ToHexString(Steamworks.SteamUser.GetAuthSessionTicket()));
+	}
 }
