@@ -20,8 +20,7 @@ namespace PlatformAbstractionLayer.Steam
             // The ticket is fetched before the title check, so it is requested even when the
             // method later returns early because no title is configured.
             string platformToken = await SteamTicketManager.GetTicket();
-			// A null current title skips the switch, and the next check then aborts the login.
-			if(titleID != PlayFabSettings.TitleId && PlayFabSettings.TitleId != null)
+			if(titleID != PlayFabSettings.TitleId && titleID != null)
 			{
 				change_Title_Id_PlayFab(titleID);
 			}
